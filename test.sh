@@ -1,6 +1,6 @@
 #!/bin/sh
 # The job's test: types numbers at Program's prompt and checks its answers.
-dotnet build -nologo -v q >/dev/null || exit 1
+dotnet build -nologo -v q || exit 1
 pass=0 fail=0
 check() {
   out=$(echo "$1" | dotnet run --no-build)
