@@ -1,5 +1,5 @@
 // Stand-in for Small Basic's runtime library, which no registry serves:
-// the members src/untitled11.cs calls, on this machine's console.
+// the members src/PrimeCheck.cs calls, on this machine's console.
 using System;
 using System.Globalization;
 
